@@ -1,18 +1,18 @@
-using FF.PPSP.Framework;
-using FF.PPSP.Framework.Controls;
-using FF.PPSP.Framework.Models;
-using FF.PPSP.Framework.Models.Entities;
-using FF.PPSP.Framework.Printer;
-using FF.PPSP.Framework.Printer.Models;
-using FF.PPSP.Framework.Queue.Models;
-using FF.PPSP.Framework.SmartControl.Controls;
-using FF.PPSP.Foundation;
-using FF.PPSP.Foundation.Localizability;
-using FF.PPSP.JobProperty.Models;
-using FF.PPSP.Portability;
-using FF.PPSP.Services;
-using FF.PPSP.Services.CommonInfoEnum;
-using FF.PPSP.PrintService;
+using CALTAVIA.PPSP.Framework;
+using CALTAVIA.PPSP.Framework.Controls;
+using CALTAVIA.PPSP.Framework.Models;
+using CALTAVIA.PPSP.Framework.Models.Entities;
+using CALTAVIA.PPSP.Framework.Printer;
+using CALTAVIA.PPSP.Framework.Printer.Models;
+using CALTAVIA.PPSP.Framework.Queue.Models;
+using CALTAVIA.PPSP.Framework.SmartControl.Controls;
+using CALTAVIA.PPSP.Foundation;
+using CALTAVIA.PPSP.Foundation.Localizability;
+using CALTAVIA.PPSP.JobProperty.Models;
+using CALTAVIA.PPSP.Portability;
+using CALTAVIA.PPSP.Services;
+using CALTAVIA.PPSP.Services.CommonInfoEnum;
+using CALTAVIA.PPSP.PrintService;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -385,7 +385,7 @@ namespace CALTAVIA.ClientTool
 
             PropDict dictTemplateToSend = new PropDict();
             // Only the head of the queue is exported per call. Overwrite replaces any file of the
-            // same name in the temp folder.
+            // same name in the temp folder. The download step then fetches it from there.
             dictTemplateToSend.Add<string>("TemplateName", PropModel.downloadNameList[0]);
             dictTemplateToSend.Add<int>("ClientUniqueID", SystemConfiguration.Current.ClientUniqueID);
             dictTemplateToSend.Add<string>("FullPath", tempPath);
@@ -395,6 +395,7 @@ namespace CALTAVIA.ClientTool
             JobTemplateType jobsType = fileType.Equals(".sfk") ? JobTemplateType.Stitching : JobTemplateType.BookBinding;
             ServiceLocator.Queue.ExportTemplate(dictTemplateToSend, jobsType, delegate (ResourceResult result)
             {
+                DownloadOneFavoriteFile(fileName, fileType, savepath, isDownLoadProfile);
             });
         }
 

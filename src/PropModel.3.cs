@@ -6,6 +6,7 @@ using CALTAVIA.PPSP.Framework;
 using CALTAVIA.PPSP.JobProperty.Models;
 using CALTAVIA.PPSP.PrintService;
 using CALTAVIA.PPSP.Services;
+using CommonInfoEnum = CALTAVIA.PPSP.Services.CommonInfoEnum;
 
 namespace CALTAVIA.ClientTool
 {
@@ -13,7 +14,7 @@ namespace CALTAVIA.ClientTool
     /// Copies the current print settings from DataManager into a job property dictionary, one key
     /// at a time, and logs each value read.
     /// </summary>
-    public class PropModel : JobPropsBaseModel
+    public partial class PropModel : JobPropsBaseModel
     {
         /// <summary>
         /// 印刷設定情報の変更処理

@@ -20,7 +20,7 @@ namespace CALTAVIA.ClientTool
     public partial class PropModel : JobPropsBaseModel
     {
         /// <summary>
-        /// Built-in template names; this list is not read anywhere in the code shown here.
+        /// Built-in template names, which DownLoadAllTemplates leaves out.
         /// </summary>
         private static List<string> nameList = new List<string> { "template_default", "template_drag&drop", "template_hold", "template_print", "template_rip" };
         /// <summary>
@@ -35,11 +35,6 @@ namespace CALTAVIA.ClientTool
         public static List<string> errorList = new List<string>();
         public static int errorCount = 0;
         private static readonly int MAX_DISPLAY_FILE_ITEM_COUNT = 5;
-        /// <summary>
-        /// Total number of favourites at the start of a run. It is set once and not decremented, so
-        /// it stays fixed while downloadNameList shrinks.
-        /// </summary>
-        private static int m_ProcessedDownloadCount = 0;
 
         /// <summary>
         /// Wraps the base Apply step. The staple and special-pages values are written into
@@ -242,7 +237,7 @@ namespace CALTAVIA.ClientTool
 
         /// <summary>
         /// Entry point for downloading favourites. It checks the client ID with the server, resets
-        /// the error state, loads the favourite list and starts the download chain with the last
+        /// the error state, loads the favourite list and starts the download chain with the first
         /// name in the list.
         /// </summary>
         public static void DownloadFavorite(string clientID)
@@ -260,9 +255,9 @@ namespace CALTAVIA.ClientTool
                     m_ProcessedDownloadCount = downloadNameList.Count;                 
                     if (downloadNameList.Count > 0)
                     {
-                        // The first file downloaded is the last entry. DownloadFavoriteFiles then
-                        // removes index 0, while SetFileName picks from the end.
-                        string templateName = downloadNameList[downloadNameList.Count - 1];
+                        // The first file downloaded is the first entry, the one each step removes
+                        // and SetFileName hands on.
+                        string templateName = downloadNameList[0];
                         string savepath  = App.externalDirPath;
                         bool isDownLoadProfile = true;
                         FileExtension fileExtension =  settingsDBCtrl.LoadDownloadFileExtension();
@@ -287,28 +282,12 @@ namespace CALTAVIA.ClientTool
         }
 
         /// <summary>
-        /// Removes the last remaining name from the list and returns it. Returns an empty string
-        /// when the list is empty.
-        /// </summary>
-        private static string SetFileName()
-        {
-            if (downloadNameList.Count == 0)
-            {
-                return string.Empty;
-            }
-            string fileName = downloadNameList[downloadNameList.Count - 1];
-            int removeIndex = downloadNameList.Count - 1;
-            downloadNameList.RemoveAt(removeIndex);
-
-            return fileName;
-        }
-
-        /// <summary>
-        /// One step of the chain. Every outcome, whether success, failure or exception, calls this
-        /// method again with the next name, so the run continues until downloadNameList is empty.
+        /// One step of the chain: it downloads the file that DownloadFavoriteFiles exported. Every
+        /// outcome, whether success, failure or exception, calls DownloadFavoriteFiles again with
+        /// the next name, so the run continues until downloadNameList is empty and ends there.
         /// If the client check fails, the chain stops and no further files are tried.
         /// </summary>
-        public static void DownloadFavoriteFiles(string fileName, string fileType, string savepath, bool isDownLoadProfile)
+        public static void DownloadOneFavoriteFile(string fileName, string fileType, string savepath, bool isDownLoadProfile)
         {
             string _uiTemp = "";
             string tempPath = "";
@@ -321,8 +300,7 @@ namespace CALTAVIA.ClientTool
                 {
                     if (result == ResourceResult.OK)
                     {
-                        // Each step removes index 0, and SetFileName removes from the end. A step
-                        // can therefore remove two entries from the list.
+                        // Each step removes index 0, the name that SetFileName handed on.
                         downloadNameList.RemoveAt(0);
 
                         if (!Directory.Exists(savepath))

@@ -20,7 +20,7 @@ namespace CALTAVIA.ClientTool
     /// Job property model that loads a named template from the queue service, fills the device and
     /// paper lists, and saves changes back through the base class.
     /// </summary>
-    public class PropModel : JobPropsBaseModel
+    public partial class PropModel : JobPropsBaseModel
     {
 
         #region プライベート変数

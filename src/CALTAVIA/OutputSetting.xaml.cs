@@ -943,14 +943,14 @@ namespace CALTAVIA
         private static string SetSpPages(List<XYZSpPagesApi.XYZSpecialPagesInfo_T> cList)
         {
             StringBuilder sb = new StringBuilder();
-            // AppendLine uses Environment.NewLine, which is CRLF on Windows; GetSpPages splits on
-            // exactly that sequence.
-            sb.AppendLine(XYZ_SPECIALPAGES_HEADER_STR);
+            // Each line ends in CRLF, on every platform; GetSpPages splits on exactly that
+            // sequence.
+            sb.Append(XYZ_SPECIALPAGES_HEADER_STR).Append("\r\n");
             
             foreach(XYZSpPagesApi.XYZSpecialPagesInfo_T item in cList)
             {
                 // [VER_01]データの追記
-                sb.AppendLine(ConvertSpecialPagesDataToStr(item));
+                sb.Append(ConvertSpecialPagesDataToStr(item)).Append("\r\n");
             }
             return sb.ToString();
         }
