@@ -11,7 +11,8 @@ namespace CALTAVIA.ClientTool.Tests
 {
     /// <summary>
     /// The files that the tests' settings (App.config) name, laid anew before each test: a copy of
-    /// the print server's data and of the driver settings, with no log and no job-properties file.
+    /// the print server's data, the driver settings and the settings DB, with no platform log and no
+    /// job-properties file.
     /// </summary>
     internal static class TestData
     {
@@ -20,6 +21,7 @@ namespace CALTAVIA.ClientTool.Tests
         internal static readonly string DriverSettings = Path.Combine(Dir, "Test-DriverSettings.txt");
         internal static readonly string JobProperties = Path.Combine(Dir, "Test-JobProperties.txt");
         internal static readonly string PlatformLog = Path.Combine(Dir, "Test-PPSP.log");
+        internal static readonly string SettingsDB = Path.Combine(Dir, "Test-SettingsDB.txt");
 
         internal static void Reset()
         {
@@ -35,6 +37,7 @@ namespace CALTAVIA.ClientTool.Tests
                 File.Copy(file, target);
             }
             File.Copy(Path.Combine(Dir, "DriverSettings.txt"), DriverSettings, true);
+            File.Copy(Path.Combine(Dir, "SettingsDB.txt"), SettingsDB, true);
             File.Delete(JobProperties);
             File.Delete(PlatformLog);
         }
