@@ -33,8 +33,10 @@ namespace CALTAVIA.ClientTool
 
         private void App_Startup(object sender, StartupEventArgs e)
         {
-            new VersionWindow().Show();
+            // The connection window is made first, so that it is the application's MainWindow;
+            // the version window opens over it.
             new MainWindow().Show();
+            new VersionWindow().Show();
         }
 
         private void App_Exit(object sender, ExitEventArgs e)

@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 
 namespace CALTAVIA.PPSP.PrintService
@@ -87,13 +88,13 @@ namespace CALTAVIA.PPSP.PrintService
         }
 
         /// <summary>
-        /// Reads the text that ToString writes; the values come back as strings. A line without
-        /// '=' is a FormatException.
+        /// Reads the text that ToString writes; the values come back as strings. Lines starting
+        /// with '#' are comments. Any other line without '=' is a FormatException.
         /// </summary>
         public static PropDict Parse(string text)
         {
             PropDict dict = new PropDict();
-            foreach (string line in text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (string line in text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries).Where(l => !l.StartsWith("#")))
             {
                 int at = line.IndexOf('=');
                 if (at < 0)
