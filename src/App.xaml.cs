@@ -65,11 +65,15 @@ namespace CALTAVIA.ClientTool
                 PropModel model = new PropModel(templateName);
                 model.SetPropFactory(new PropFactory());
                 PropViewModel viewModel = new PropViewModel(model);
+                // The import reports its completion twice (through Initialize and at its end); the
+                // view opens once.
+                JobPropsView view = null;
                 Action<bool> show = loaded =>
                 {
                     if (loaded)
                     {
-                        new JobPropsView(viewModel).Show();
+                        view = view ?? new JobPropsView(viewModel);
+                        view.Show();
                     }
                 };
                 if (ExternalControl)

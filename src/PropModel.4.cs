@@ -35,6 +35,11 @@ namespace CALTAVIA.ClientTool
         public static List<string> errorList = new List<string>();
         public static int errorCount = 0;
         private static readonly int MAX_DISPLAY_FILE_ITEM_COUNT = 5;
+        /// <summary>
+        /// Total number of favourites at the start of a run. It is set once and not decremented, so
+        /// it stays fixed while downloadNameList shrinks.
+        /// </summary>
+        private static int m_FavoriteDownloadCount = 0;
 
         /// <summary>
         /// Wraps the base Apply step. The staple and special-pages values are written into
@@ -252,7 +257,7 @@ namespace CALTAVIA.ClientTool
                     downloadNameList = settingsDBCtrl.LoadFavoriteList();
                     // This count is taken before any entries are removed, so it is the full number
                     // of favourites.
-                    m_ProcessedDownloadCount = downloadNameList.Count;                 
+                    m_FavoriteDownloadCount = downloadNameList.Count;                 
                     if (downloadNameList.Count > 0)
                     {
                         // The first file downloaded is the first entry, the one each step removes

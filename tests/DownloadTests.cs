@@ -74,11 +74,11 @@ namespace CALTAVIA.ClientTool.Tests
         public void APartlyFailingRunSavesTheRestAndCountsTheNamesBeyondTheListed()
         {
             string[] missing = { "m1", "m2", "m3", "m4", "m5", "m6" };
-            PropModel.downloadNameList = new[] { "Favorite_Staple" }.Concat(missing).ToList();
+            PropModel.downloadNameList = new[] { "Booklet_Left" }.Concat(missing).ToList();
 
-            PropModel.DownloadOneFavoriteFile("Favorite_Staple", ".jtx", _saved, true);
+            PropModel.DownloadOneFavoriteFile("Booklet_Left", ".jtx", _saved, true);
 
-            Assert.Equal(new[] { "Favorite_Staple.jtx" }, Directory.GetFiles(_saved).Select(Path.GetFileName));
+            Assert.Equal(new[] { "Booklet_Left.jtx" }, Directory.GetFiles(_saved).Select(Path.GetFileName));
             Assert.Equal(missing, PropModel.errorList);
             Assert.Equal(new[] { "printerDriverApplication_download_error_more" }, TestData.Messages());
             Assert.Contains("m1\nm2\nm3\nm4\nm5\nand 1 more.", File.ReadAllText(TestData.PlatformLog));
@@ -88,13 +88,13 @@ namespace CALTAVIA.ClientTool.Tests
         public void AnUnregisteredClientStopsTheChainBeforeAnyDownload()
         {
             File.WriteAllText(TestData.SettingsDB, File.ReadAllText(TestData.SettingsDB).Replace("ClientID=1001", "ClientID=9999"));
-            PropModel.downloadNameList = new List<string> { "Favorite_Staple" };
+            PropModel.downloadNameList = new List<string> { "Booklet_Left" };
 
-            PropModel.DownloadOneFavoriteFile("Favorite_Staple", ".jtx", _saved, true);
+            PropModel.DownloadOneFavoriteFile("Booklet_Left", ".jtx", _saved, true);
 
             Assert.False(Directory.Exists(_saved));
-            Assert.True(File.Exists(ServerCopy("UI/1001/JobTemplate/Favorite_Staple")));
-            Assert.Equal(new[] { "Favorite_Staple" }, PropModel.downloadNameList);
+            Assert.True(File.Exists(ServerCopy("UI/1001/JobTemplate/Booklet_Left")));
+            Assert.Equal(new[] { "Booklet_Left" }, PropModel.downloadNameList);
         }
     }
 }

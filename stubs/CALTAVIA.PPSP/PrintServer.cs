@@ -204,8 +204,8 @@ namespace CALTAVIA.PPSP.Services
         }
 
         /// <summary>
-        /// Opens the file at a server path. The stream may be deleted while open, as a caller
-        /// removes the server copy before it closes the stream.
+        /// Gives the file at a server path as a stream of its content, which holds no handle on
+        /// the file: callers remove the server copy, and its folder, before they close the stream.
         /// </summary>
         public void Download(string path, Action<int, long, long> progress, Action<ServiceResult, Stream> completed)
         {
@@ -215,7 +215,7 @@ namespace CALTAVIA.PPSP.Services
                 completed(ServiceResult.NotFound, null);
                 return;
             }
-            Stream stream = new FileStream(local, FileMode.Open, FileAccess.Read, FileShare.Read | FileShare.Delete);
+            Stream stream = new MemoryStream(File.ReadAllBytes(local));
             if (progress != null)
             {
                 progress(100, stream.Length, stream.Length);
