@@ -15,13 +15,10 @@ namespace CALTAVIA.PPSP.Framework
     {
         internal Action CloseWindow;
 
-        public AsyncMessageNotifyEventArgs(string messageId, string text)
+        public AsyncMessageNotifyEventArgs(string text)
         {
-            MessageId = messageId;
             Text = text;
         }
-
-        public string MessageId { get; private set; }
 
         public string Text { get; private set; }
 
@@ -61,7 +58,7 @@ namespace CALTAVIA.PPSP.Framework
         private static void Show(EventHandler<AsyncMessageNotifyEventArgs> handler, string messageId, object[] args, string kind, bool topMost)
         {
             string text = s_texts.Contains(messageId) ? string.Format(s_texts.Get<string>(messageId), args) : messageId;
-            AsyncMessageNotifyEventArgs e = new AsyncMessageNotifyEventArgs(messageId, text);
+            AsyncMessageNotifyEventArgs e = new AsyncMessageNotifyEventArgs(text);
             Logger.Info("AsyncMessage {0} {1}: {2}", kind, messageId, text);
             Dispatcher.CurrentDispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(() => MessageWindow.Open(e, handler, kind, topMost)));
         }

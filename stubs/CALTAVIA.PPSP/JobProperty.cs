@@ -188,8 +188,10 @@ namespace CALTAVIA.PPSP.JobProperty.Models
         protected void ConvertPropertyFromServiceGetter(Action<bool> completed)
         {
             string mechanism = GetProperty<string>("StapleMechanism");
-            _originalDict.Set(nameof(NupTypeUI), BookBind == "4" && LayoutRepeatX * LayoutRepeatY > 1 ? (LayoutRepeatX * LayoutRepeatY).ToString() : "");
-            _originalDict.Set(nameof(BindingUI), BookBind == "1" ? BindOrientation : "");
+            string bookBind = BookBind;
+            int repeat = LayoutRepeatX * LayoutRepeatY;
+            _originalDict.Set(nameof(NupTypeUI), bookBind == "4" && repeat > 1 ? repeat.ToString() : "");
+            _originalDict.Set(nameof(BindingUI), bookBind == "1" ? BindOrientation : "");
             _originalDict.Set(nameof(FinishSheetDirectionUI), ((int)FinishSheetDirection).ToString());
             _originalDict.Set(nameof(FittingUI), GetProperty<bool>("Fitting"));
             _originalDict.Set(nameof(MarginUI), BackMargin);
@@ -202,17 +204,12 @@ namespace CALTAVIA.PPSP.JobProperty.Models
         /// </summary>
         protected void InitializePaperSizeCollection(Action<bool> completed)
         {
-            ServiceLocator.File.Download("/Device.txt", null, (result, stream) =>
+            ReadServerFile("/Device.txt", (result, device) =>
             {
                 if (result != ServiceResult.OK)
                 {
                     completed(false);
                     return;
-                }
-                PropDict device;
-                using (StreamReader reader = new StreamReader(stream))
-                {
-                    device = PropDict.Parse(reader.ReadToEnd());
                 }
                 PaperSizeInfo.Current.Load(device);
                 DeviceInfo.Items[0].Load(device);
@@ -260,7 +257,15 @@ namespace CALTAVIA.PPSP.JobProperty.Models
 
         private static void ReadTemplateFile(TemplatePathParam param, Action<ServiceResult, PropDict> completed)
         {
-            ServiceLocator.File.Download(param.uiTemplatePath + param.uiTemplateFileName, null, (result, stream) =>
+            ReadServerFile(param.uiTemplatePath + param.uiTemplateFileName, completed);
+        }
+
+        /// <summary>
+        /// The properties of a key=value file of the print server; Error when it does not parse.
+        /// </summary>
+        private static void ReadServerFile(string path, Action<ServiceResult, PropDict> completed)
+        {
+            ServiceLocator.File.Download(path, null, (result, stream) =>
             {
                 if (result != ServiceResult.OK)
                 {
