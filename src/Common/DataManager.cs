@@ -8,11 +8,14 @@ namespace CALTAVIA.ClientTool.Common
     /// <summary>
     /// The printer driver's current print settings. The driver writes them to the settings file
     /// (setting DriverSettingsFile) as one "keyword=value" line a keyword, plus the lines
-    /// ServerAddress and SPages. The file is read at every call, so the values are the driver's
-    /// latest. A whole number comes back as a boxed int, any other value as its text.
+    /// ServerAddress and SPages. The file is read again whenever it has changed, so the values are
+    /// the driver's latest. A whole number comes back as a boxed int, any other value as its text.
     /// </summary>
     public static class DataManager
     {
+        private static Dictionary<string, object> s_settings;
+        private static DateTime s_settingsWritten;
+
         public static string GetServerAddress()
         {
             return Settings()["ServerAddress"].ToString();
@@ -33,8 +36,14 @@ namespace CALTAVIA.ClientTool.Common
 
         private static Dictionary<string, object> Settings()
         {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DriverSettingsFile"]);
+            DateTime written = File.GetLastWriteTimeUtc(path);
+            if (s_settings != null && written == s_settingsWritten)
+            {
+                return s_settings;
+            }
             Dictionary<string, object> settings = new Dictionary<string, object>();
-            foreach (string line in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DriverSettingsFile"])))
+            foreach (string line in File.ReadAllLines(path))
             {
                 int at = line.IndexOf('=');
                 if (at > 0 && !line.StartsWith("#"))
@@ -44,7 +53,8 @@ namespace CALTAVIA.ClientTool.Common
                     settings[line.Substring(0, at)] = int.TryParse(text, out number) ? (object)number : text;
                 }
             }
-            return settings;
+            s_settingsWritten = written;
+            return s_settings = settings;
         }
 
         // The named settings: each gives the keyword that PropModel.SetPrintSettingData logs for it.
