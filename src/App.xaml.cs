@@ -4,14 +4,15 @@ using System.IO;
 using System.Windows;
 using CALTAVIA.PPSP.Framework;
 using CALTAVIA.PPSP.Framework.Views;
+using CALTAVIA.PPSP.InputOperationSetting;
 using CALTAVIA.PPSP.Services;
 
 namespace CALTAVIA.ClientTool
 {
     /// <summary>
-    /// The program's start. It opens the version window and the connection window, and it
-    /// connects a template's job properties to the job-property view. Its settings are the
-    /// appSettings of the program's .config file.
+    /// The program's start. It opens the version window and the connection window, or runs a
+    /// download, and it connects a template's job properties to the job-property view. Its
+    /// settings are the appSettings of the program's .config file.
     /// </summary>
     public partial class App : CALTAVIA.PPSP.Portability.Application
     {
@@ -31,12 +32,41 @@ namespace CALTAVIA.ClientTool
             get { return ConfigurationManager.AppSettings["EngineType"]; }
         }
 
+        /// <summary>
+        /// "download &lt;folder&gt; &lt;extension&gt; [&lt;template&gt;]" and "profile &lt;folder&gt; &lt;extension&gt;"
+        /// run a download, which ends the program; with no argument the windows open.
+        /// </summary>
         private void App_Startup(object sender, StartupEventArgs e)
         {
-            // The connection window is made first, so that it is the application's MainWindow;
-            // the version window opens over it.
-            new MainWindow().Show();
-            new VersionWindow().Show();
+            switch (e.Args.Length > 0 ? e.Args[0] : "")
+            {
+                case "download":
+                    if (e.Args.Length > 3)
+                    {
+                        PropModel.DownLoadSingleTemplate(e.Args[1], e.Args[2], e.Args[3]);
+                    }
+                    else
+                    {
+                        PropModel.DownLoadAllTemplates(false, e.Args[1], e.Args[2]);
+                    }
+                    break;
+                case "profile":
+                    // Both parts count toward ShowMessage's 2; the favourites go to ExternalDirPath.
+                    PropModel.DownLoadAllTemplates(true, e.Args[1], e.Args[2]);
+                    PropModel.DownloadFavorite(new SettingsDBCtrl().LoadClientID());
+                    break;
+                default:
+                    // The connection window is made first, so that it is the application's
+                    // MainWindow; the version window opens over it.
+                    MainWindow window = new MainWindow();
+                    window.Show();
+                    new VersionWindow().Show();
+                    if (ExternalControl)
+                    {
+                        window.PropClicked();
+                    }
+                    break;
+            }
         }
 
         private void App_Exit(object sender, ExitEventArgs e)
