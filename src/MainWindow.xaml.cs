@@ -52,12 +52,21 @@ namespace CALTAVIA.ClientTool
             // was.
             if (!serverSw)
             {
-                // サーバホスト名、ポート番号からブラウザのURLを取得
-                UriBuilder uriBuilder = new UriBuilder("http", serverAddrTextBox.Text, Int32.Parse(portTextBox.Text));
-                Uri url = uriBuilder.Uri;
-                Logger.Info("[URI] : {0}", url.AbsoluteUri);
-                // 接続先 URLの更新
-                ServiceBase.SetServerAddress(url);
+                try
+                {
+                    // サーバホスト名、ポート番号からブラウザのURLを取得
+                    UriBuilder uriBuilder = new UriBuilder("http", serverAddrTextBox.Text, Int32.Parse(portTextBox.Text));
+                    Uri url = uriBuilder.Uri;
+                    Logger.Info("[URI] : {0}", url.AbsoluteUri);
+                    // 接続先 URLの更新
+                    ServiceBase.SetServerAddress(url);
+                } catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is ArgumentOutOfRangeException)
+                {
+                    // A bad address or port is reported and the window stays open to correct it.
+                    Logger.Error(ex.Message);
+                    AsyncMessage.ShowErrorMessageTopMost(null, "PrinterDriverApplication_ipAddress_invalid_msg", new object[0]);
+                    return;
+                }
             }
             // サーバへのソケット接続完了後に詳細表示を行う
             app.StartServerConnection(TemplateTextBox.Text);
@@ -78,8 +87,8 @@ namespace CALTAVIA.ClientTool
             app.SetApplicationMode(serverSw);
             if (!serverSw)
             {
-                // Only UriFormatException is caught; a bad port string still throws
-                // FormatException or OverflowException from Int32.Parse.
+                // A bad address (UriFormatException), a port that is no number (FormatException),
+                // too large for Int32 (OverflowException) or outside 0-65535 is caught.
                 try
                 {
                     // サーバホスト名、ポート番号からブラウザのURLを取得
@@ -88,7 +97,7 @@ namespace CALTAVIA.ClientTool
                     Logger.Info("[URI] : {0}", url.AbsoluteUri);
                     // 接続先 URLの更新
                     ServiceBase.SetServerAddress(url);
-                } catch (UriFormatException ex)
+                } catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is ArgumentOutOfRangeException)
                 {
                     Logger.Error(ex.Message);
                     AsyncMessage.ShowErrorMessageTopMost(delegate(object sender, AsyncMessageNotifyEventArgs ev)

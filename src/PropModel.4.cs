@@ -331,23 +331,26 @@ namespace CALTAVIA.ClientTool
                             {
                                 try
                                 {
-                                    if (res == ServiceResult.OK)
+                                    // A null stream counts as a failed download.
+                                    if (res == ServiceResult.OK && inStream != null)
                                     {
                                         if (inStream != null)
                                         {
-                                            FileStream outStream = new FileStream(saveFilePath, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
-                                            int lengthRead;
-                                            int bufferLength = 1024;
-                                            byte[] buffer = new byte[bufferLength];
-                                            while ((lengthRead = inStream.Read(buffer, 0, bufferLength)) > 0)
+                                            using (FileStream outStream = new FileStream(saveFilePath, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite))
                                             {
-                                                for (int cnt = 0; cnt < lengthRead; cnt++)
+                                                int lengthRead;
+                                                int bufferLength = 1024;
+                                                byte[] buffer = new byte[bufferLength];
+                                                while ((lengthRead = inStream.Read(buffer, 0, bufferLength)) > 0)
                                                 {
-                                                    outStream.WriteByte(buffer[cnt]);
+                                                    for (int cnt = 0; cnt < lengthRead; cnt++)
+                                                    {
+                                                        outStream.WriteByte(buffer[cnt]);
+                                                    }
                                                 }
-                                            }
 
-                                            outStream.Close();
+                                                outStream.Close();
+                                            }
 
                                             // After a successful save, the server copy is deleted.
                                             // The next step starts only after that deletion

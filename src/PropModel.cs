@@ -7,6 +7,7 @@ using System.Text;
 using System.Threading;
 using CALTAVIA.PPSP.Foundation;
 using CALTAVIA.PPSP.Foundation.Localizability;
+using CALTAVIA.PPSP.Framework;
 using CALTAVIA.PPSP.Framework.Printer;
 using CALTAVIA.PPSP.Framework.Printer.Models;
 using CALTAVIA.PPSP.JobProperty.Models;
@@ -130,7 +131,12 @@ namespace CALTAVIA.ClientTool
             info.Add<String>("VpType", "");
             ServiceLocator.Queue.GetTemplateJobProps(info, (result, props) =>
             {
-
+                if (result != ServiceResult.OK)
+                {
+                    Logger.Error("GetTemplateOptions failed: " + _templateName);
+                    AsyncMessage.ShowErrorMessage((o, e) => completed(false), MESSAGE_ID.EXTERNAL_GET_OPTION_FAIL, _templateName);
+                    return;
+                }
                 Logger.Info("GetTemplateOptions succeeded: " + _templateName);
                 // Clear the per-job identity, size and timing fields so that the template values
                 // carry none of them into the job being edited. Both timestamps are set to the

@@ -544,6 +544,7 @@ namespace CALTAVIA
                 row.Add("MediaCoatingMaterial", spData.m_StkData.stkCoatingType.ToString());
                 row.Add("MediaSequence", spData.m_StkData.stkSheetNumOfOneSet);
                 row.Add("MediaGlossFine", spData.m_StkData.stkGlossFine.ToString());
+                row.Add("MediaGrain", spData.m_StkData.stkGrain.ToString());
                 row.Add("MediaFeedAssist", spData.m_StkData.stkFeedAssist);
                 row.Add("MediaUseDevice", spData.m_StkData.stkUseDevice);
                 
@@ -815,6 +816,10 @@ namespace CALTAVIA
                 if(row.Contains("MediaGlossFine"))
                 {
                     stkData.stkGlossFine = (int.Parse(row.Get<string>("MediaGlossFine")));
+                }
+                if(row.Contains("MediaGrain"))
+                {
+                    stkData.stkGrain = (int.Parse(row.Get<string>("MediaGrain")));
                 }
                 if(row.Contains("PageRangeMode"))
                 {
@@ -1142,9 +1147,12 @@ namespace CALTAVIA
 
                 // Each character is split into two nibbles and written as two lowercase hex
                 // digits. For example 'A' (65) gives 65 / 16 = 4 and 65 % 16 = 1, written as "41".
-                // This fixed two-digit width only holds for codes below 256; a larger code makes
-                // n1 at least 16, NumToHex then returns '0', and the pairing shifts.
-                n1 = (UInt32)c / 16;
+                // A code of 256 or above is written as four digits, its high byte first.
+                if(c > 0xFF)
+                {
+                    sb.Append(NumToHex((UInt32)c / 4096)).Append(NumToHex((UInt32)c / 256 % 16));
+                }
+                n1 = (UInt32)c % 256 / 16;
                 n2 = (UInt32)c % 16;
 
                 tempStr[0] = NumToHex(n1);
@@ -1172,16 +1180,17 @@ namespace CALTAVIA
             // 端末文字が含まれている場合
             if(inHexStr.Contains('\0'))
             {
-                // Splitting on '\0' leaves one hex pair per piece, plus an empty piece after the
-                // final terminator, which is skipped below. Input without '\0' is decoded as one
-                // continuous run of pairs instead.
+                // Splitting on '\0' leaves one character per piece, two hex digits or four for a
+                // code of 256 or above, plus an empty piece after the final terminator, which is
+                // skipped below. Input without '\0' is decoded as one continuous run of pairs
+                // instead.
                 tempHexStrList = inHexStr.Split(new string[] { "\0" }, StringSplitOptions.None).ToList();
                 foreach(string hexStr in tempHexStrList)
                 {
                     if(!hexStr.Equals(string.Empty))
                     {
                         // パースして文字列に追加
-                        convertedStr += ConvertHexToNum(hexStr);
+                        convertedStr += (hexStr.Length == 4) ? ((char)Convert.ToUInt16(hexStr, 16)).ToString() : ConvertHexToNum(hexStr);
                     }
                 }
                 // 端末文字が含まれていない場合
@@ -1206,7 +1215,7 @@ namespace CALTAVIA
             char tempHex;
             Int32 tempNum = 0;
             string tempStr = string.Empty;
-            ASCIIEncoding ascii = new ASCIIEncoding();
+            Encoding latin1 = Encoding.GetEncoding("iso-8859-1");
             Int32 strLength = inHexStr.Length;
 
             // 2文字ずつパースし数値→文字と変換する
@@ -1220,10 +1229,9 @@ namespace CALTAVIA
                 tempHex = inHexStr[i];
                 tempNum = ((HexToNum(tempHighHex)) * 16) + (HexToNum(tempHex));
                 // Only the low eight bits reach the decoder, so each hex pair yields exactly one
-                // ASCII character. Pairs above 7F still decode through ASCIIEncoding, which means
-                // text is only recovered as written when every character was plain ASCII.
+                // character, the one of that code (ISO-8859-1), as ConvertStrToHexStr wrote it.
                 byte[] tmpNumarray = new byte[1] { (byte)tempNum };
-                tempStr += ascii.GetString(tmpNumarray);
+                tempStr += latin1.GetString(tmpNumarray);
             }
             return tempStr;
         }
