@@ -334,34 +334,31 @@ namespace CALTAVIA.ClientTool
                                     // A null stream counts as a failed download.
                                     if (res == ServiceResult.OK && inStream != null)
                                     {
-                                        if (inStream != null)
+                                        using (FileStream outStream = new FileStream(saveFilePath, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite))
                                         {
-                                            using (FileStream outStream = new FileStream(saveFilePath, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite))
+                                            int lengthRead;
+                                            int bufferLength = 1024;
+                                            byte[] buffer = new byte[bufferLength];
+                                            while ((lengthRead = inStream.Read(buffer, 0, bufferLength)) > 0)
                                             {
-                                                int lengthRead;
-                                                int bufferLength = 1024;
-                                                byte[] buffer = new byte[bufferLength];
-                                                while ((lengthRead = inStream.Read(buffer, 0, bufferLength)) > 0)
+                                                for (int cnt = 0; cnt < lengthRead; cnt++)
                                                 {
-                                                    for (int cnt = 0; cnt < lengthRead; cnt++)
-                                                    {
-                                                        outStream.WriteByte(buffer[cnt]);
-                                                    }
+                                                    outStream.WriteByte(buffer[cnt]);
                                                 }
-
-                                                outStream.Close();
                                             }
 
-                                            // After a successful save, the server copy is deleted.
-                                            // The next step starts only after that deletion
-                                            // reports back, whatever the result.
-                                            ServiceLocator.General.RemoveFileForce(uriFilePath, ret =>
-                                            {
-                                                DownloadFavoriteFiles(SetFileName(), fileType, savepath, isDownLoadProfile);
-                                            });
-
-                                            Logger.Debug($"Download end. ");
+                                            outStream.Close();
                                         }
+
+                                        // After a successful save, the server copy is deleted.
+                                        // The next step starts only after that deletion
+                                        // reports back, whatever the result.
+                                        ServiceLocator.General.RemoveFileForce(uriFilePath, ret =>
+                                        {
+                                            DownloadFavoriteFiles(SetFileName(), fileType, savepath, isDownLoadProfile);
+                                        });
+
+                                        Logger.Debug($"Download end. ");
                                     }
                                     else
                                     {
