@@ -1,6 +1,7 @@
 // Stand-in for the platform's enums in CALTAVIA.PPSP.Services.CommonInfoEnum and
 // CALTAVIA.PPSP.Services.UPRTStructuresEnum. Only the members the program names; where the older
-// part PropModel.2.cs uses another name for a value, both names carry that value.
+// part PropModel.BookletAndTemplateDownload.cs uses another name for a value, both names carry
+// that value.
 namespace CALTAVIA.PPSP.Services.CommonInfoEnum
 {
     public enum COMM_MEDIA_SIZE
