@@ -56,12 +56,12 @@ namespace CALTAVIA.ClientTool
             this._modifiedDict.Set<Int32>("CreepTotalOffset", 0);
             this._modifiedDict.Set<Int32>("CreepInitialOffsetX", 0);
             this._modifiedDict.Set<Int32>("CreepInitialOffsetY", 0);
-            this._modifiedDict.Set<COMM_FINISH_SHEET_DIRECTION>("FinishSheetDirection", COMM_FINISH_SHEET_DIRECTION.Vertical);
+            this._modifiedDict.Set<COMM_FINISH_SHEET_DIRECTION>("FinishSheetDirection", COMM_FINISH_SHEET_DIRECTION.COMM_FINISH_SHEET_DIRECTION_PORTRAIT);
             this._modifiedDict.Set<Int16>("FinishFixedForm", (Int16)3);
             this._modifiedDict.Set<String>("FinishedSizeName", "");
             this._modifiedDict.Set<Int32>("FinishedSizeHeight", 168377);
             this._modifiedDict.Set<Int32>("FinishedSizeWidth", 119055);
-            this._modifiedDict.Set<COMM_SHEET_DIRECTION>("SheetDirection", COMM_SHEET_DIRECTION.Horizontal);
+            this._modifiedDict.Set<COMM_SHEET_DIRECTION>("SheetDirection", COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_LANDSCAPE);
             this._modifiedDict.Set<UInt16>("FixedForm", 1);
             this._modifiedDict.Set<String>("SheetSizeName", "");
             this._modifiedDict.Set<UInt32>("SheetSizeHeight", 238110);
@@ -89,11 +89,11 @@ namespace CALTAVIA.ClientTool
             }
             UInt32 _SheetSizeWidth = 0;
             UInt32 _SheetSizeHeight = 0;
-            if (this.SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.Unknown)
+            if (this.SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_NOT_SPECIFIED)
             {
-                if (this.OrgPaperSizeType == (int)COMM_MEDIA_SIZE.UserDefine)
+                if (this.OrgPaperSizeType == (int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM)
                 {
-                    this.FixedForm = ((int)COMM_MEDIA_SIZE.UserDefine).ToString();
+                    this.FixedForm = ((int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM).ToString();
                     _SheetSizeWidth = (UInt32)this.OrgPaperSizeWidth;
                     _SheetSizeHeight = (UInt32)this.OrgPaperSizeLength;
                 }
@@ -116,7 +116,7 @@ namespace CALTAVIA.ClientTool
                     // and length are used as a user-defined size.
                     if (PtserFound == false)
                     {
-                        this.FixedForm = ((int)COMM_MEDIA_SIZE.UserDefine).ToString();
+                        this.FixedForm = ((int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM).ToString();
                         _SheetSizeWidth = (UInt32)this.OrgPaperSizeWidth;
                         _SheetSizeHeight = (UInt32)this.OrgPaperSizeLength;
                     }
@@ -127,13 +127,13 @@ namespace CALTAVIA.ClientTool
             {
                 _SheetSizeWidth = this.SelectedPaperSizeItem.nPaperSizeWidth;
                 _SheetSizeHeight = this.SelectedPaperSizeItem.nPaperSizeHeight;
-                if (this.SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.UserDefine)
+                if (this.SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM)
                 {
-                    this.FixedForm = ((int)(COMM_MEDIA_SIZE.UserDefine)).ToString();
+                    this.FixedForm = ((int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM).ToString();
                     // A user-defined item still carrying the generic name takes its size from the
                     // ChgPrint values. A named custom size keeps the item's own dimensions and
                     // name.
-                    if (this.SelectedPaperSizeItem.PaperSizeName == EnumUtility.GetString(COMM_MEDIA_SIZE.UserDefine))
+                    if (this.SelectedPaperSizeItem.PaperSizeName == EnumUtility.GetString(COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM))
                     {
                         this.SheetSizeName = "";
                         _SheetSizeWidth = (UInt32)this.ChgPrintPaperSizeWidth;
@@ -152,9 +152,9 @@ namespace CALTAVIA.ClientTool
             }
             // A user-defined ChgPrint paper replaces whatever sheet size was chosen above, in
             // every branch, when its name is empty or the user-defined code.
-            if ((this.ChgPrintPaperSizeName == ((int)COMM_MEDIA_SIZE.UserDefine).ToString()) || (this.ChgPrintPaperSizeName == ""))
+            if ((this.ChgPrintPaperSizeName == ((int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM).ToString()) || (this.ChgPrintPaperSizeName == ""))
             {
-                if (this.ChgPrintPaperSizeType == (int)COMM_MEDIA_SIZE.UserDefine)
+                if (this.ChgPrintPaperSizeType == (int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM)
                 {
                     _SheetSizeWidth = (UInt32)this.ChgPrintPaperSizeWidth;
                     _SheetSizeHeight = (UInt32)this.ChgPrintPaperSizeLength;
@@ -162,8 +162,8 @@ namespace CALTAVIA.ClientTool
             }
             this.SheetSizeHeight = _SheetSizeHeight;
             this.SheetSizeWidth = _SheetSizeWidth;
-            this.SheetDirection = COMM_SHEET_DIRECTION.Horizontal;
-            this.FinishSheetDirection = COMM_FINISH_SHEET_DIRECTION.Vertical;
+            this.SheetDirection = COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_LANDSCAPE;
+            this.FinishSheetDirection = COMM_FINISH_SHEET_DIRECTION.COMM_FINISH_SHEET_DIRECTION_PORTRAIT;
             // The finished page is half the sheet's long side by its short side. For a 168378 x
             // 238110 sheet, height is 168378 and width is 238110 / 2 = 119055. Odd lengths lose
             // the remainder in the integer division.
@@ -190,7 +190,7 @@ namespace CALTAVIA.ClientTool
             }
             // A horizontal finish rotates the page counter-clockwise. Otherwise the rotation is
             // reset, replacing the value set in the size branch above.
-            if (FSD == (int)COMM_FINISH_SHEET_DIRECTION.Horizontal)
+            if (FSD == (int)COMM_FINISH_SHEET_DIRECTION.COMM_FINISH_SHEET_DIRECTION_LANDSCAPE)
             {
                 this.RotationAngle = COMM_ROTATE.TrunCounterClockWise;
             }

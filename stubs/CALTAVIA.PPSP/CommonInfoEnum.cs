@@ -1,32 +1,25 @@
 // Stand-in for the platform's enums in CALTAVIA.PPSP.Services.CommonInfoEnum and
-// CALTAVIA.PPSP.Services.UPRTStructuresEnum. Only the members the program names; where the older
-// part PropModel.BookletAndTemplateDownload.cs uses another name for a value, both names carry
-// that value.
+// CALTAVIA.PPSP.Services.UPRTStructuresEnum. Only the members the program names.
 namespace CALTAVIA.PPSP.Services.CommonInfoEnum
 {
     public enum COMM_MEDIA_SIZE
     {
         COMM_MEDIA_SIZE_NOT_SPECIFIED = 0,
-        Unknown = COMM_MEDIA_SIZE_NOT_SPECIFIED,
         COMM_MEDIA_SIZE_A3P = 1,
         COMM_MEDIA_SIZE_A4P = 3,
         COMM_MEDIA_SIZE_CUSTOM = 20,
-        UserDefine = COMM_MEDIA_SIZE_CUSTOM,
     }
 
     public enum COMM_FINISH_SHEET_DIRECTION
     {
         COMM_FINISH_SHEET_DIRECTION_PORTRAIT = 0,
-        Vertical = COMM_FINISH_SHEET_DIRECTION_PORTRAIT,
         COMM_FINISH_SHEET_DIRECTION_LANDSCAPE = 1,
-        Horizontal = COMM_FINISH_SHEET_DIRECTION_LANDSCAPE,
     }
 
     public enum COMM_SHEET_DIRECTION
     {
         COMM_SHEET_DIRECTION_PORTRAIT = 0,
         COMM_SHEET_DIRECTION_LANDSCAPE = 1,
-        Horizontal = COMM_SHEET_DIRECTION_LANDSCAPE,
     }
 
     public enum COMM_N_UP_LAYOUT
