@@ -104,7 +104,7 @@ namespace CALTAVIA.ClientTool
                     {
                         if (Application.Current.IsRunningOutOfBrowser)
                         {
-                            ((System.Windows.Application)Application.Current).MainWindow.Close();
+                            Application.Current.MainWindow.Close();
                         }
                     }, "PrinterDriverApplication_ipAddress_invalid_msg", new object[0]);
                     // Stops here so no version check or connection runs against an address that

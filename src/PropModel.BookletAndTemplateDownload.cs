@@ -57,7 +57,7 @@ namespace CALTAVIA.ClientTool
             this._modifiedDict.Set<Int32>("CreepInitialOffsetX", 0);
             this._modifiedDict.Set<Int32>("CreepInitialOffsetY", 0);
             this._modifiedDict.Set<COMM_FINISH_SHEET_DIRECTION>("FinishSheetDirection", COMM_FINISH_SHEET_DIRECTION.COMM_FINISH_SHEET_DIRECTION_PORTRAIT);
-            this._modifiedDict.Set<Int16>("FinishFixedForm", (Int16)3);
+            this._modifiedDict.Set<Int16>("FinishFixedForm", 3);
             this._modifiedDict.Set<String>("FinishedSizeName", "");
             this._modifiedDict.Set<Int32>("FinishedSizeHeight", 168377);
             this._modifiedDict.Set<Int32>("FinishedSizeWidth", 119055);
@@ -391,7 +391,6 @@ namespace CALTAVIA.ClientTool
             dictTemplateToSend.Add<string>("FullPath", tempPath);
             dictTemplateToSend.Add<bool>("Overwrite", true);
             dictTemplateToSend.Add<bool>("IsServer", false);
-            String clientID = SystemConfiguration.Current.ClientUniqueID.ToString();
             JobTemplateType jobsType = fileType.Equals(".sfk") ? JobTemplateType.Stitching : JobTemplateType.BookBinding;
             ServiceLocator.Queue.ExportTemplate(dictTemplateToSend, jobsType, delegate (ResourceResult result)
             {

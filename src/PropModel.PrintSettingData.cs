@@ -21,10 +21,9 @@ namespace CALTAVIA.ClientTool
         /// </summary>
         /// <param name="modifiedDict">印刷設定情報</param>
         private void SetPrintSettingData(PropDict modifiedDict) {
-            // The double cast goes through object, so the compiler accepts the conversion and the
-            // runtime checks it. If the current application is not this App, an
-            // InvalidCastException is thrown here, before the try block, and reaches the caller.
-            App app = (App)(object)CALTAVIA.PPSP.Portability.Application.Current;
+            // If the current application is not this App, an InvalidCastException is thrown here,
+            // before the try block, and reaches the caller.
+            App app = (App)CALTAVIA.PPSP.Portability.Application.Current;
             m_Logger.LogWrite(MethodBase.GetCurrentMethod().Name);
 
             // A single boxed slot is reused for every setting. Each step overwrites it before use,
@@ -52,12 +51,12 @@ namespace CALTAVIA.ClientTool
                 m_Logger.LogWrite("{0} KW={1} CPSIバージョン={2}", MethodBase.GetCurrentMethod().Name, 545, value);
                 // Convert.ToUInt32 throws OverflowException for a negative number or one above
                 // 4294967295. A string is accepted only if it parses as an unsigned integer.
-                modifiedDict.Set("CpsiVersion", (uint)Convert.ToUInt32(value));
+                modifiedDict.Set("CpsiVersion", Convert.ToUInt32(value));
 
                 //APPEバージョン
                 value = DataManager.GetAppeVersion();
                 m_Logger.LogWrite("{0} KW={1} APPEバージョン={2}", MethodBase.GetCurrentMethod().Name, 546, value);
-                modifiedDict.Set("AppeVersion", (uint)Convert.ToUInt32(value));
+                modifiedDict.Set("AppeVersion", Convert.ToUInt32(value));
 
                 //出力先の設定
                 value = DataManager.GetCurrent(53);
@@ -146,7 +145,7 @@ namespace CALTAVIA.ClientTool
                 DateTime updateDatetime = updateBaseDatetime.AddSeconds(tmpLong);
                 // The DateTime keeps DateTimeKind.Utc. Code that shows it as local time has to
                 // convert it first.
-                modifiedDict.Set("AutoJobStartSpecifiedDayAndTime", (DateTime)updateDatetime);
+                modifiedDict.Set("AutoJobStartSpecifiedDayAndTime", updateDatetime);
 
                 //ジョブ自動開始-日曜
                 value = DataManager.GetCurrent(59);
@@ -582,15 +581,14 @@ namespace CALTAVIA.ClientTool
                 m_Logger.LogWrite("{0} KW={1} カスタムサイズ用紙幅={2} 変換元={3}", MethodBase.GetCurrentMethod().Name, 508, tmpInt_1, value);
                 // Integer division drops the remainder. For example, 210999 / 1000 = 210, and 999
                 // / 1000 = 0.
-                modifiedDict.Set("ChgPrintPaperSizeWidth", Convert.ToInt32(tmpInt_1) / 1000);
+                modifiedDict.Set("ChgPrintPaperSizeWidth", tmpInt_1 / 1000);
 
                 //レイアウト - カスタムサイズ用紙長
                 value = DataManager.GetChgPrintPaperSizeLength();
                 int tmpInt_2 = InternationalPreference.Current.ConvertMmToCep(value.ToString());
                 m_Logger.LogWrite("{0} KW={1} カスタムサイズ用紙長={2} 変換元={3}", MethodBase.GetCurrentMethod().Name, 509, tmpInt_2, value);
-                // This gives the same truncated result as the width: the division happens on int
-                // before the conversion.
-                modifiedDict.Set("ChgPrintPaperSizeLength", Convert.ToInt32(tmpInt_2 / 1000));
+                // This gives the same truncated result as the width.
+                modifiedDict.Set("ChgPrintPaperSizeLength", tmpInt_2 / 1000);
 
                 //レイアウト - 用紙サイズに合わせる
                 value = DataManager.GetCurrent(13);
@@ -1049,7 +1047,7 @@ namespace CALTAVIA.ClientTool
                         modifiedDict.Set("BookBind", "1");
                         modifiedDict.Set("BindOrientation", "0");
                         modifiedDict.Set("BindTemplate", "0");
-                        modifiedDict.Set("Duplex", (int)0);
+                        modifiedDict.Set("Duplex", 0);
                         modifiedDict.Set("EvenRotate", false);
                         break;
                     case "SaddleStiching2x1(RightBinding).json":
@@ -1058,7 +1056,7 @@ namespace CALTAVIA.ClientTool
                         modifiedDict.Set("BookBind", "1");
                         modifiedDict.Set("BindOrientation", "1");
                         modifiedDict.Set("BindTemplate", "0");
-                        modifiedDict.Set("Duplex", (int)0);
+                        modifiedDict.Set("Duplex", 0);
                         modifiedDict.Set("EvenRotate", false);
                         break;
                     case "NUp-1side.json":
@@ -1067,7 +1065,7 @@ namespace CALTAVIA.ClientTool
                         modifiedDict.Set("BookBind", "4");
                         modifiedDict.Set("BindOrientation", "0");
                         modifiedDict.Set("BindTemplate", "0");
-                        modifiedDict.Set("Duplex", (int)0);
+                        modifiedDict.Set("Duplex", 0);
                         modifiedDict.Set("EvenRotate", false);
                         break;
                     // When the name does not match, the binding keys are left as they were in

@@ -56,7 +56,7 @@ namespace CALTAVIA.ClientTool
             System.Reflection.AssemblyDescriptionAttribute asmDesc = (System.Reflection.AssemblyDescriptionAttribute)System.Attribute.GetCustomAttribute(System.Reflection.Assembly.GetExecutingAssembly(), typeof(System.Reflection.AssemblyDescriptionAttribute));
             
             string finalVer = ver.ToString() + " " + asmDesc.Description; // resulting version string
-            VW_TBLOCK_VERSION_NUMBER.Content = finalVer.ToString();
+            VW_TBLOCK_VERSION_NUMBER.Content = finalVer;
             App app = (App)App.Current;
 
             m_Logger.LogWrite("{0} Type={1}\n", System.Reflection.MethodBase.GetCurrentMethod().Name, app.CurrentEngineType);

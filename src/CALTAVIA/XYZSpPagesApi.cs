@@ -483,10 +483,8 @@ namespace CALTAVIA
         public static PropArray GetSpPagesProps(string inLineStr)
         {
             PropArray pa = new PropArray();
-            XYZSpPagesApi.XYZSpecialPagesInfo_T[] data = GetSpPages(inLineStr).ToArray();
-            foreach(var d in data)
+            foreach(var spData in GetSpPages(inLineStr))
             {
-                var spData = d;
                 PropDict row = new PropDict();
                
                 Int32 type = spData.m_SpecialPageType;
@@ -600,7 +598,6 @@ namespace CALTAVIA
             List<string> strList = new List<string>();
             Int32 startIndex = 0;
             XYZSpPagesApi.XYZSpecialPagesInfo_T convertedData = new XYZSpecialPagesInfo_T();
-            convertedData.m_StkData = new XYZstkOption_T();
 
             // 排紙規則挿入紙
             if(inLineStr.Contains(XYZSPCIALPAGES_INSERTSHEET_STR))
@@ -625,7 +622,6 @@ namespace CALTAVIA
                 // 共通処理
                 convertedData.m_SpecialPageType = XYZ_SPECIALPAGE_TYPE_EXCEPTIONPAGE;
                 strList = inLineStr.Split(new string[] { "," }, StringSplitOptions.None).ToList();
-                convertedData.m_SpecialPageType = XYZ_SPECIALPAGE_TYPE_EXCEPTIONPAGE;
                 convertedData.m_PageRange = ConvertHexStrToStr(strList[1], SP_FILE_VERSION.Version06);
                 convertedData.m_DuplexMode = int.Parse(strList[2]);
                 convertedData.m_PrintPosition = int.Parse(strList[3]);
@@ -728,17 +724,17 @@ namespace CALTAVIA
                 convertedData.notUseTray = int.Parse(valueList[startIndex + 34]);
             }
             // ver03
-            if(valueList.Count > (startIndex + (34 + 1)))
+            if(valueList.Count > (startIndex + (XYZSPCIALPAGES_STKOPTION_VALNUM + 1)))
             {
                 convertedData.stkFeedAssist = uint.Parse(valueList[startIndex + 35]);
             }
             // ver04
-            if(valueList.Count > (startIndex + (34 + 2)))
+            if(valueList.Count > (startIndex + (XYZSPCIALPAGES_STKOPTION_VALNUM + 2)))
             {
                 convertedData.paperUseDevice = int.Parse(valueList[startIndex + 36]);
             }
             // ver05
-            if(valueList.Count > (startIndex + (34 + 3)))
+            if(valueList.Count > (startIndex + (XYZSPCIALPAGES_STKOPTION_VALNUM + 3)))
             {
                 convertedData.stkUseDevice = uint.Parse(valueList[startIndex + 37]);
             }
@@ -761,7 +757,6 @@ namespace CALTAVIA
             foreach(PropDict row in props.item)
             {
                 XYZSpPagesApi.XYZSpecialPagesInfo_T info = new XYZSpecialPagesInfo_T();
-                info.m_StkData = new XYZstkOption_T();
                 // Only the members that have row keys are filled. The paper*, prioritySef,
                 // notUseTray and paperUseDevice fields are written as 0, because GetSpPagesProps
                 // never exports them.
@@ -779,7 +774,7 @@ namespace CALTAVIA
                     // These keys are stored as strings by GetSpPagesProps (via ToString()), so
                     // they are parsed back here. The other keys are read as the typed values that
                     // were stored.
-                    stkData.stkPaperColor = (int.Parse(row.Get<string>("MediaPaperColor")));
+                    stkData.stkPaperColor = int.Parse(row.Get<string>("MediaPaperColor"));
                 }
                 if(row.Contains("MediaCustomPaperColor"))
                 {
@@ -787,7 +782,7 @@ namespace CALTAVIA
                 }
                 if(row.Contains("MediaPaperType"))
                 {
-                    stkData.stkPaperType = (int.Parse(row.Get<string>("MediaPaperType")));
+                    stkData.stkPaperType = int.Parse(row.Get<string>("MediaPaperType"));
                 }
                 if(row.Contains("MediaCustomPaperType"))
                 {
@@ -795,35 +790,35 @@ namespace CALTAVIA
                 }
                 if(row.Contains("MediaWeight"))
                 {
-                    stkData.stkWeight = (int.Parse(row.Get<string>("MediaWeight")));
+                    stkData.stkWeight = int.Parse(row.Get<string>("MediaWeight"));
                 }
                 if(row.Contains("MediaPreprinted"))
                 {
-                    stkData.stkPreprinted = (int.Parse(row.Get<string>("MediaPreprinted")));
+                    stkData.stkPreprinted = int.Parse(row.Get<string>("MediaPreprinted"));
                 }
                 if(row.Contains("MediaDrilled"))
                 {
-                    stkData.stkDrilled = (int.Parse(row.Get<string>("MediaDrilled")));
+                    stkData.stkDrilled = int.Parse(row.Get<string>("MediaDrilled"));
                 }
                 if(row.Contains("MediaTabbed"))
                 {
-                    stkData.stkTabbed = (int.Parse(row.Get<string>("MediaTabbed")));
+                    stkData.stkTabbed = int.Parse(row.Get<string>("MediaTabbed"));
                 }
                 if(row.Contains("MediaCoatingMaterial"))
                 {
-                    stkData.stkCoatingType = (int.Parse(row.Get<string>("MediaCoatingMaterial")));
+                    stkData.stkCoatingType = int.Parse(row.Get<string>("MediaCoatingMaterial"));
                 }
                 if(row.Contains("MediaGlossFine"))
                 {
-                    stkData.stkGlossFine = (int.Parse(row.Get<string>("MediaGlossFine")));
+                    stkData.stkGlossFine = int.Parse(row.Get<string>("MediaGlossFine"));
                 }
                 if(row.Contains("MediaGrain"))
                 {
-                    stkData.stkGrain = (int.Parse(row.Get<string>("MediaGrain")));
+                    stkData.stkGrain = int.Parse(row.Get<string>("MediaGrain"));
                 }
                 if(row.Contains("PageRangeMode"))
                 {
-                    info.m_PageRangeMode = (int.Parse(row.Get<string>("PageRangeMode")));
+                    info.m_PageRangeMode = int.Parse(row.Get<string>("PageRangeMode"));
                 }
                 if(row.Contains("PageRange"))
                 {
@@ -835,7 +830,7 @@ namespace CALTAVIA
                 }
                 if(row.Contains("Tray"))
                 {
-                    stkData.tray = (row.Get<int>("Tray"));
+                    stkData.tray = row.Get<int>("Tray");
                 }
                 if(row.Contains("MediaType"))
                 {
@@ -859,11 +854,11 @@ namespace CALTAVIA
                 }
                 if(row.Contains("MediaCustomPaperNumber"))
                 {
-                    stkData.stkTypeCustomNumber = (row.Get<int>("MediaCustomPaperNumber"));
+                    stkData.stkTypeCustomNumber = row.Get<int>("MediaCustomPaperNumber");
                 }
                 if(row.Contains("MediaWeightValue"))
                 {
-                    stkData.stkWeightValue = (row.Get<int>("MediaWeightValue"));
+                    stkData.stkWeightValue = row.Get<int>("MediaWeightValue");
                 }
                 if(row.Contains("MediaSequence"))
                 {
@@ -927,11 +922,11 @@ namespace CALTAVIA
                 }
                 if(row.Contains("MediaFeedAssist"))
                 {
-                    stkData.stkFeedAssist = (row.Get<uint>("MediaFeedAssist"));
+                    stkData.stkFeedAssist = row.Get<uint>("MediaFeedAssist");
                 }
                 if(row.Contains("MediaUseDevice"))
                 {
-                    stkData.stkUseDevice = (row.Get<uint>("MediaUseDevice"));
+                    stkData.stkUseDevice = row.Get<uint>("MediaUseDevice");
                 }
                 info.m_StkData = stkData;
                 pList.Add(info);
@@ -1021,10 +1016,8 @@ namespace CALTAVIA
                 return string.Empty;
             }
             // ステーションオプション生成
-            string convertedStkData = String.Empty;
             convertedStr.Append(",");
-            convertedStkData = ConvertStkOptionDataToStr(inInfo.m_StkData);
-            convertedStr.Append(convertedStkData);
+            convertedStr.Append(ConvertStkOptionDataToStr(inInfo.m_StkData));
             return convertedStr.ToString();
         }
 
