@@ -121,7 +121,7 @@ namespace CALTAVIA.ClientTool
         /// cb(false) when the print server's version is not the one this program works with
         /// (setting ServerVersion).
         /// </summary>
-        public void GetServerVergionInfo(Action<bool> cb)
+        public void GetServerVersionInfo(Action<bool> cb)
         {
             ServiceBase.GetServerVersion((result, version) => cb(result == ServiceResult.OK && version == ConfigurationManager.AppSettings["ServerVersion"]));
         }

@@ -44,13 +44,13 @@ namespace CALTAVIA.ClientTool
             Logger.Info("[Port Number] : {0}", portTextBox.Text);
             Logger.Info("[Template Name] : {0}", TemplateTextBox.Text);
             // 単体動作チェックボックスの値を取得
-            bool serverSw = (bool)standaloneCheckBox.IsChecked;
+            bool standalone = (bool)standaloneCheckBox.IsChecked;
             App app = (App)Application.Current;
             //単体動作の設定
-            app.SetApplicationMode(serverSw);
+            app.SetApplicationMode(standalone);
             // Only server mode builds a URL; in standalone mode the server address is left as it
             // was.
-            if (!serverSw)
+            if (!standalone)
             {
                 try
                 {
@@ -81,11 +81,11 @@ namespace CALTAVIA.ClientTool
             Logger.Info("[Port Number] : {0}", portTextBox.Text);
             Logger.Info("[Template Name] : {0}", TemplateTextBox.Text);
             // 単体動作チェックボックスの値を取得
-            bool serverSw = (bool)standaloneCheckBox.IsChecked;
+            bool standalone = (bool)standaloneCheckBox.IsChecked;
             App app = (App)Application.Current;
             // 単体動作の設定
-            app.SetApplicationMode(serverSw);
-            if (!serverSw)
+            app.SetApplicationMode(standalone);
+            if (!standalone)
             {
                 // A bad address (UriFormatException), a port that is no number (FormatException),
                 // too large for Int32 (OverflowException) or outside 0-65535 is caught.
@@ -113,7 +113,7 @@ namespace CALTAVIA.ClientTool
                 }
             }
             // サーバのバージョン情報の取得
-            app.GetServerVergionInfo(delegate(bool res)
+            app.GetServerVersionInfo(delegate(bool res)
             {
                 // On a failed version check nothing more happens here and no message is shown.
                 if (!res)

@@ -99,7 +99,7 @@ namespace CALTAVIA.ClientTool
                 }
                 else
                 {
-                    Boolean PtserFound = false;
+                    Boolean paperSizeFound = false;
                     // The loop has no break, so if several enabled sizes share the type, the last
                     // match sets the size.
                     foreach (PaperSizeItemModel PSIM in PaperSizeInfo.Current.EnabledPaperSizes)
@@ -109,12 +109,12 @@ namespace CALTAVIA.ClientTool
                             this.FixedForm = ((int)PSIM.PaperSizeValue).ToString();
                             _SheetSizeWidth = PSIM.nPaperSizeWidth;
                             _SheetSizeHeight = PSIM.nPaperSizeHeight;
-                            PtserFound = true;
+                            paperSizeFound = true;
                         }
                     }
                     // When the original type is not among the enabled sizes, the original width
                     // and length are used as a user-defined size.
-                    if (PtserFound == false)
+                    if (paperSizeFound == false)
                     {
                         this.FixedForm = ((int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM).ToString();
                         _SheetSizeWidth = (UInt32)this.OrgPaperSizeWidth;

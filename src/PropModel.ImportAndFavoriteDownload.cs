@@ -48,11 +48,11 @@ namespace CALTAVIA.ClientTool
         protected override void SetFactoryProps(Action<bool> completed)
         {
             // Executes Apply
-            Action<bool> cmp = (res2) =>
+            Action<bool> cmp = (succeeded) =>
             {
                 // If the base step fails, nothing is merged or pushed to the factory, so
                 // _originalDict keeps its earlier values.
-                if (!res2)
+                if (!succeeded)
                 {
                     completed(false);
                     return;

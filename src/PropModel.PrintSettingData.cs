@@ -577,18 +577,18 @@ namespace CALTAVIA.ClientTool
                 value = DataManager.GetChgPrintPaperSizeWidth();
                 // ConvertMmToCep converts the string form of the stored size; that is why the
                 // value is turned into a string first.
-                int tmpInt_1 = InternationalPreference.Current.ConvertMmToCep(value.ToString());
-                m_Logger.LogWrite("{0} KW={1} カスタムサイズ用紙幅={2} 変換元={3}", MethodBase.GetCurrentMethod().Name, 508, tmpInt_1, value);
+                int paperSizeWidth = InternationalPreference.Current.ConvertMmToCep(value.ToString());
+                m_Logger.LogWrite("{0} KW={1} カスタムサイズ用紙幅={2} 変換元={3}", MethodBase.GetCurrentMethod().Name, 508, paperSizeWidth, value);
                 // Integer division drops the remainder. For example, 210999 / 1000 = 210, and 999
                 // / 1000 = 0.
-                modifiedDict.Set("ChgPrintPaperSizeWidth", tmpInt_1 / 1000);
+                modifiedDict.Set("ChgPrintPaperSizeWidth", paperSizeWidth / 1000);
 
                 //レイアウト - カスタムサイズ用紙長
                 value = DataManager.GetChgPrintPaperSizeLength();
-                int tmpInt_2 = InternationalPreference.Current.ConvertMmToCep(value.ToString());
-                m_Logger.LogWrite("{0} KW={1} カスタムサイズ用紙長={2} 変換元={3}", MethodBase.GetCurrentMethod().Name, 509, tmpInt_2, value);
+                int paperSizeLength = InternationalPreference.Current.ConvertMmToCep(value.ToString());
+                m_Logger.LogWrite("{0} KW={1} カスタムサイズ用紙長={2} 変換元={3}", MethodBase.GetCurrentMethod().Name, 509, paperSizeLength, value);
                 // This gives the same truncated result as the width.
-                modifiedDict.Set("ChgPrintPaperSizeLength", tmpInt_2 / 1000);
+                modifiedDict.Set("ChgPrintPaperSizeLength", paperSizeLength / 1000);
 
                 //レイアウト - 用紙サイズに合わせる
                 value = DataManager.GetCurrent(13);
@@ -2911,14 +2911,14 @@ namespace CALTAVIA.ClientTool
                 m_Logger.LogWrite("{0} KW={1} 拡大/縮小-倍率={2}", MethodBase.GetCurrentMethod().Name, 626, value);
                 modifiedDict.Set("Magnification", Convert.ToUInt32(value));
             }
-            catch (Exception crroneous)
+            catch (Exception ex)
             {
                 // Only the message, stack trace and throwing method are logged. The exception is
                 // swallowed, so the caller returns normally with whatever keys were set before the
                 // failure.
-                m_Logger.LogWrite("{0} ExMsg={1}", MethodBase.GetCurrentMethod().Name, crroneous.Message);
-                m_Logger.LogWrite("{0} ExStackTrace={1}", MethodBase.GetCurrentMethod().Name, crroneous.StackTrace);
-                m_Logger.LogWrite("{0} ExTargetSite={1}", MethodBase.GetCurrentMethod().Name, crroneous.TargetSite);
+                m_Logger.LogWrite("{0} ExMsg={1}", MethodBase.GetCurrentMethod().Name, ex.Message);
+                m_Logger.LogWrite("{0} ExStackTrace={1}", MethodBase.GetCurrentMethod().Name, ex.StackTrace);
+                m_Logger.LogWrite("{0} ExTargetSite={1}", MethodBase.GetCurrentMethod().Name, ex.TargetSite);
             }
             // This line is reached both after a full pass and after a caught exception.
             // "Completed" alone does not mean every key was set.

@@ -191,25 +191,25 @@ namespace CALTAVIA.ClientTool
                 if (ServiceLocator.Standalone && !IsLocalDataMode)
                 {
                     //給紙トレイ
-                    Dictionary<string, uint> dict1 = new Dictionary<string, uint>();
-                    Table.GetTrayKeyValDict(ref dict1);
-                    spooler.Set<Dictionary<string, uint>>("PaperTray", dict1);
+                    Dictionary<string, uint> paperTrayDict = new Dictionary<string, uint>();
+                    Table.GetTrayKeyValDict(ref paperTrayDict);
+                    spooler.Set<Dictionary<string, uint>>("PaperTray", paperTrayDict);
                     //用紙サイズトレイ
-                    Dictionary<string, uint> dict2 = new Dictionary<string, uint>();
-                    Table.GetSizeKeyValDict(ref dict2);
-                    spooler.Set<Dictionary<string, uint>>("PaperSize", dict2);
+                    Dictionary<string, uint> paperSizeDict = new Dictionary<string, uint>();
+                    Table.GetSizeKeyValDict(ref paperSizeDict);
+                    spooler.Set<Dictionary<string, uint>>("PaperSize", paperSizeDict);
                     //挿入トレイ
-                    Dictionary<string, uint> dict3 = new Dictionary<string, uint>();
-                    Table.GetInsertKeyValDict(ref dict3);
-                    spooler.Set<Dictionary<string, uint>>("InsertPaperTray", dict3);
+                    Dictionary<string, uint> insertPaperTrayDict = new Dictionary<string, uint>();
+                    Table.GetInsertKeyValDict(ref insertPaperTrayDict);
+                    spooler.Set<Dictionary<string, uint>>("InsertPaperTray", insertPaperTrayDict);
                     //表紙トレイ
-                    Dictionary<string, uint> dict4 = new Dictionary<string, uint>();
-                    Table.GetFirstKeyValDict(ref dict4);
-                    spooler.Set<Dictionary<string, uint>>("FirstPagePaperTray", dict4);
+                    Dictionary<string, uint> firstPagePaperTrayDict = new Dictionary<string, uint>();
+                    Table.GetFirstKeyValDict(ref firstPagePaperTrayDict);
+                    spooler.Set<Dictionary<string, uint>>("FirstPagePaperTray", firstPagePaperTrayDict);
                     //仕上がり出力トレイ
-                    Dictionary<string, uint> dict5 = new Dictionary<string, uint>();
-                    Table.GetOutputKeyValDict(ref dict5);
-                    spooler.Set<Dictionary<string, uint>>("OutputTray", dict5);
+                    Dictionary<string, uint> outputTrayDict = new Dictionary<string, uint>();
+                    Table.GetOutputKeyValDict(ref outputTrayDict);
+                    spooler.Set<Dictionary<string, uint>>("OutputTray", outputTrayDict);
 
                 }
 
@@ -275,25 +275,25 @@ namespace CALTAVIA.ClientTool
             if (ServiceLocator.Standalone && !IsLocalDataMode)
             {
                 //給紙トレイ
-                Dictionary<string, uint> dict1 = new Dictionary<string, uint>();
-                Table.GetTrayKeyValDict(ref dict1);
-                spooler.Set<Dictionary<string, uint>>("PaperTray", dict1);
+                Dictionary<string, uint> paperTrayDict = new Dictionary<string, uint>();
+                Table.GetTrayKeyValDict(ref paperTrayDict);
+                spooler.Set<Dictionary<string, uint>>("PaperTray", paperTrayDict);
                 //用紙サイズトレイ
-                Dictionary<string, uint> dict2 = new Dictionary<string, uint>();
-                Table.GetSizeKeyValDict(ref dict2);
-                spooler.Set<Dictionary<string, uint>>("PaperSize", dict2);
+                Dictionary<string, uint> paperSizeDict = new Dictionary<string, uint>();
+                Table.GetSizeKeyValDict(ref paperSizeDict);
+                spooler.Set<Dictionary<string, uint>>("PaperSize", paperSizeDict);
                 //挿入トレイ
-                Dictionary<string, uint> dict3 = new Dictionary<string, uint>();
-                Table.GetInsertKeyValDict(ref dict3);
-                spooler.Set<Dictionary<string, uint>>("InsertPaperTray", dict3);
+                Dictionary<string, uint> insertPaperTrayDict = new Dictionary<string, uint>();
+                Table.GetInsertKeyValDict(ref insertPaperTrayDict);
+                spooler.Set<Dictionary<string, uint>>("InsertPaperTray", insertPaperTrayDict);
                 //表紙トレイ
-                Dictionary<string, uint> dict4 = new Dictionary<string, uint>();
-                Table.GetFirstKeyValDict(ref dict4);
-                spooler.Set<Dictionary<string, uint>>("FirstPagePaperTray", dict4);
+                Dictionary<string, uint> firstPagePaperTrayDict = new Dictionary<string, uint>();
+                Table.GetFirstKeyValDict(ref firstPagePaperTrayDict);
+                spooler.Set<Dictionary<string, uint>>("FirstPagePaperTray", firstPagePaperTrayDict);
                 //仕上がり出力トレイ
-                Dictionary<string, uint> dict5 = new Dictionary<string, uint>();
-                Table.GetOutputKeyValDict(ref dict5);
-                spooler.Set<Dictionary<string, uint>>("OutputTray", dict5);
+                Dictionary<string, uint> outputTrayDict = new Dictionary<string, uint>();
+                Table.GetOutputKeyValDict(ref outputTrayDict);
+                spooler.Set<Dictionary<string, uint>>("OutputTray", outputTrayDict);
 
             }
 
